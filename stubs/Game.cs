@@ -20,17 +20,23 @@ namespace TheGuysYouDespise
 {
 	public class VisualOffset
 	{
-		public VisualOffset(Vector3 scale, Vector3 position, Vector3 rotation) { }
+		public VisualOffset(Vector3 scale, Vector3 position, Vector3 rotation)
+		{
+		}
 	}
 
 	public class Icon
 	{
-		public Icon(float scale, Vector3 position, Vector3 rotation) { }
+		public Icon(float scale, Vector3 position, Vector3 rotation)
+		{
+		}
 	}
 
 	public class ColliderComposite
 	{
-		public ColliderComposite(Vector3 scale, Vector3 position, Vector3 rotation) { }
+		public ColliderComposite(Vector3 scale, Vector3 position, Vector3 rotation)
+		{
+		}
 	}
 
 	public class NeededResource
@@ -65,9 +71,17 @@ namespace TheGuysYouDespise
 
 	public class BlockScript : Component
 	{
-		protected virtual void OnSimulateStart() { }
-		protected virtual void OnSimulateUpdate() { }
-		protected virtual void OnSimulateExit() { }
+		protected virtual void OnSimulateStart()
+		{
+		}
+
+		protected virtual void OnSimulateUpdate()
+		{
+		}
+
+		protected virtual void OnSimulateExit()
+		{
+		}
 
 		public void SimulateUpdate()
 		{

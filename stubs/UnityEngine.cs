@@ -7,7 +7,10 @@ namespace UnityEngine
 {
 	public struct Vector3
 	{
-		public Vector3(float x, float y, float z) { }
+		public Vector3(float x, float y, float z)
+		{
+		}
+
 		public static Vector3 zero { get { return new Vector3(); } }
 	}
 
