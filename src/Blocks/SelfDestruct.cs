@@ -5,7 +5,7 @@ using TheGuysYouDespise;
 
 namespace Blocks
 {
-	public class SelfDestruct : global::spaar.ModLoader.Mod
+	public class SelfDestruct : spaar.ModLoader.Mod
 	{
 		public override string Name { get { return "destructBlock"; } }
 		public override string DisplayName { get { return "Self Destruct Block"; } }
